@@ -41,9 +41,9 @@ public class ground : MonoBehaviour {
 		}
 		// Before a reference exists tempV is 0, so the spin is zero; each axis gets up to
 		// ±0.5×tempV.
-		collision.gameObject.GetComponent<Rigidbody>().AddTorque(new Vector3(((Random.value - 0.5f)) * tempV, ((Random.value - 0.5f)) * tempV, ((Random.value - 0.5f)) * tempV),ForceMode.VelocityChange);
+		collision.gameObject.GetComponent<Rigidbody>().AddTorque(new Vector3((Random.value - 0.5f) * tempV, (Random.value - 0.5f) * tempV, (Random.value - 0.5f) * tempV),ForceMode.VelocityChange);
 		// Level is squared speed ratio: an impact at twice the reference gives 4.
-		if (tempV > 0) AudioManager.playaudio(1,0 + Mathf.Pow((collision.relativeVelocity.magnitude / tempV) , 2f));
+		if (tempV > 0) AudioManager.playaudio(1, Mathf.Pow(collision.relativeVelocity.magnitude / tempV, 2f));
 		return ;
 	}
 
