@@ -44,7 +44,6 @@ public class ground : MonoBehaviour {
 		collision.gameObject.GetComponent<Rigidbody>().AddTorque(new Vector3((Random.value - 0.5f) * tempV, (Random.value - 0.5f) * tempV, (Random.value - 0.5f) * tempV),ForceMode.VelocityChange);
 		// Level is squared speed ratio: an impact at twice the reference gives 4.
 		if (tempV > 0) AudioManager.playaudio(1, Mathf.Pow(collision.relativeVelocity.magnitude / tempV, 2f));
-		return ;
 	}
 
 }
